@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Controls;
+using System.Windows.Data;
+using System.Windows.Controls.Primitives;
+using System.Windows.Markup;
+using Microsoft.Win32;
+using MessageBox = System.Windows.MessageBox;
+using Prism.Commands;
+using Prism.Ioc;
+using ValmeLin.Wpf.Controls.Converters;
+
+namespace ValmeLin.Wpf.Controls.Converters
+{
+   /// <summary>
+   /// Pass-through converter: the bound value reaches the tooltip unchanged.
+   /// </summary>
+   public class TooltipConverter : MarkupExtension, IValueConverter
+   {
+      public object Convert(object? value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+      {
+         return value;
+      }
+
+      public object ConvertBack(object? value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+      {
+         throw new NotImplementedException();
+      }
+
+      public override object ProvideValue(IServiceProvider serviceProvider)
+      {
+         // Returning itself lets XAML use it inline as a binding converter without declaring it as
+         // a resource first.
+         return this;
+      }
+
+      public TooltipConverter()
+      {
+      }
+   }
+}

@@ -1,0 +1,25 @@
+using System.Timers;
+using System.Windows;
+using System.Windows.Automation.Peers;
+using System.Windows.Controls;
+using System.Windows.Threading;
+
+namespace ValmeLin.Wpf.Controls.CustomControls.Panels
+{
+   public enum ScrollDirection
+   {
+      Vertical,
+      Horizontal
+   }
+
+   /// <summary>
+   /// Controls where spacing goes: around every item, only between items, or only at the ends.
+   /// </summary>
+   public enum SpacingMode
+   {
+      None,
+      Uniform,
+      BetweenItemsOnly,
+      StartAndEndOnly
+   }
+}

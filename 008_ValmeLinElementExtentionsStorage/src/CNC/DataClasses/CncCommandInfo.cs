@@ -1,0 +1,70 @@
+namespace ValmeLin.ElementExtentions.StorageClasses.CNC.DataClasses;
+
+using System.ComponentModel;
+
+/// <summary>
+/// One machining instruction. Values are stored exactly as given, with no range, sign or unit
+/// checks.
+/// </summary>
+public class CncCommandInfo : INotifyPropertyChanged
+{
+	private CncCommand command;
+	private string commandCode = "";
+	private double dimensionFromStartEnd;
+	private double commandTolerance;
+	private double commandLength;
+
+	/// <summary>
+	/// Leaves the code empty and every number at zero.
+	/// </summary>
+	public CncCommandInfo()
+	{
+	}
+
+	/// <summary>
+	/// Length comes before tolerance here, unlike the field order, so positional callers must pass
+	/// them in that order.
+	/// </summary>
+	public CncCommandInfo(CncCommand command, string commandCode,
+		double dimensionFromStartEnd, double commandLength, double commandTolerance)
+	{
+		this.command = command;
+		this.commandCode = commandCode;
+		this.dimensionFromStartEnd = dimensionFromStartEnd;
+		this.commandLength = commandLength;
+		this.commandTolerance = commandTolerance;
+	}
+
+	public CncCommand Command
+	{
+		get { return command; }
+		set { command = value; }
+	}
+
+	public string CommandCode
+	{
+		get { return commandCode; }
+		set { commandCode = value; }
+	}
+
+	public double DimensionFromStartEnd
+	{
+		get { return dimensionFromStartEnd; }
+		set { dimensionFromStartEnd = value; }
+	}
+
+	public double CommandTolerance
+	{
+		get { return commandTolerance; }
+		set { commandTolerance = value; }
+	}
+
+	public double CommandLength
+	{
+		get { return commandLength; }
+		set { commandLength = value; }
+	}
+
+	//Interface code
+	public event PropertyChangedEventHandler? PropertyChanged;
+}
