@@ -5,8 +5,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
 using Microsoft.Win32;
 using MessageBox = System.Windows.MessageBox;
-using Prism.Commands;
-using Prism.Ioc;
 using ValmeLin.Wpf.Controls.Converters;
 
 namespace ValmeLin.Wpf.Controls.Converters

@@ -1,8 +1,6 @@
-using ValmeLin.BimCore.Converters;
 using ValmeLin.BimCore.Enums;
 using ValmeLin.BimCore.Models.Parameters;
 using ValmeLin.Revit.Extentions.Utilities;
-using ValmeLin.TreeListViewControl.Models;
 using Autodesk.Revit.DB;
 
 namespace ValmeLin.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;

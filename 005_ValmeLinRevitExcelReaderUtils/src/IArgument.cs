@@ -1,0 +1,6 @@
+namespace ValmeLin.Revit.ExcelReader.Utils;
+
+public interface IArgument<T>
+{
+    T Value { get; }
+}

@@ -1,0 +1,6 @@
+namespace ValmeLin.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ValmeLin.Wpf.Styles
+{
+    public class LightTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ValmeLin.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

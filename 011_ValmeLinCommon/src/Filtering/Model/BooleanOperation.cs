@@ -1,0 +1,7 @@
+namespace ValmeLin.Common.Filtering.Model;
+
+public enum BooleanOperation
+{
+    And,
+    Or
+}

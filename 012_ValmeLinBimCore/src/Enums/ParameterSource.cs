@@ -1,0 +1,9 @@
+namespace ValmeLin.BimCore.Enums;
+
+/// <summary>
+/// Where a parameter's value comes from.
+/// </summary>
+public enum ParameterSource
+{
+    CalculatedAdditionalParameter
+}

@@ -1,0 +1,23 @@
+using Autodesk.Revit.DB;
+using ValmeLin.ElementExtentions.StorageClasses;
+using Xunit;
+
+namespace ValmeLin.Tests;
+
+public class InsertedElementDataTests
+{
+    [Fact]
+    public void Delete_RemovesTheFirstItemWithTheSameUniqueIdOnly()
+    {
+        var data = new InsertedElementData();
+        var wall = new Element("wall");
+        InsertedElementDataItem first = data.AddItem(wall, new Element("window"));
+        InsertedElementDataItem door = data.AddItem(wall, new Element("door"));
+        InsertedElementDataItem second = data.AddItem(new Element("other wall"), new Element("window"));
+
+        data.Delete(new Element("window"));
+
+        Assert.Equal(new[] { door, second }, data.Items);
+        Assert.Same(wall, door.RelatedElement);
+    }
+}
