@@ -11,7 +11,7 @@ public class InsertedElementDataTests
     {
         var data = new InsertedElementData();
         var wall = new Element("wall");
-        InsertedElementDataItem first = data.AddItem(wall, new Element("window"));
+        data.AddItem(wall, new Element("window"));
         InsertedElementDataItem door = data.AddItem(wall, new Element("door"));
         InsertedElementDataItem second = data.AddItem(new Element("other wall"), new Element("window"));
 
