@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using ValmeLin.ElementExtentions.StorageClasses;
+using ValmeLin.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Xunit;
 
 namespace ValmeLin.Tests;
@@ -19,5 +21,18 @@ public class InsertedElementDataTests
 
         Assert.Equal(new[] { door, second }, data.Items);
         Assert.Same(wall, door.RelatedElement);
+    }
+
+    [Fact]
+    public void CncCommandInfo_SettersNotifyTheChangedProperty()
+    {
+        var command = new CncCommandInfo();
+        var changed = new List<string?>();
+        command.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        command.CommandCode = "G01";
+        command.CommandLength = 120;
+
+        Assert.Equal(new[] { "CommandCode", "CommandLength" }, changed);
     }
 }

@@ -1,6 +1,7 @@
 namespace ValmeLin.ElementExtentions.StorageClasses.CNC.DataClasses;
 
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 /// <summary>
 /// One machining instruction. Values are stored exactly as given, with no range, sign or unit
@@ -38,33 +39,38 @@ public class CncCommandInfo : INotifyPropertyChanged
 	public CncCommand Command
 	{
 		get { return command; }
-		set { command = value; }
+		set { command = value; OnPropertyChanged(); }
 	}
 
 	public string CommandCode
 	{
 		get { return commandCode; }
-		set { commandCode = value; }
+		set { commandCode = value; OnPropertyChanged(); }
 	}
 
 	public double DimensionFromStartEnd
 	{
 		get { return dimensionFromStartEnd; }
-		set { dimensionFromStartEnd = value; }
+		set { dimensionFromStartEnd = value; OnPropertyChanged(); }
 	}
 
 	public double CommandTolerance
 	{
 		get { return commandTolerance; }
-		set { commandTolerance = value; }
+		set { commandTolerance = value; OnPropertyChanged(); }
 	}
 
 	public double CommandLength
 	{
 		get { return commandLength; }
-		set { commandLength = value; }
+		set { commandLength = value; OnPropertyChanged(); }
 	}
 
 	//Interface code
 	public event PropertyChangedEventHandler? PropertyChanged;
+
+	private void OnPropertyChanged([CallerMemberName] string? propertyName = null)
+	{
+		PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+	}
 }
