@@ -50,7 +50,14 @@ namespace ValmeLin.Wpf.Controls.Converters
          try
          {
             BitmapImage resultBitmapImage = this._default;
-            resultBitmapImage = this._default;
+            resultBitmapImage = parameter switch
+            {
+               ProductBrand.ModelingAndDesign => this._modelingAndDesign,
+               ProductBrand.DraftingAndDocumentation => this._draftingAndDocumentation,
+               ProductBrand.DesignDataAndExchange => this._designDataAndExchange,
+               ProductBrand.Platforms => this._platforms,
+               _ => this._default
+            };
 
             // When bound to a Window, the icon is also set on that window as a side effect of
             // conversion.
