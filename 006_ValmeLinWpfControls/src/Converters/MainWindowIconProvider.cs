@@ -49,8 +49,7 @@ namespace ValmeLin.Wpf.Controls.Converters
       {
          try
          {
-            BitmapImage resultBitmapImage = this._default;
-            resultBitmapImage = parameter switch
+            BitmapImage resultBitmapImage = parameter switch
             {
                ProductBrand.ModelingAndDesign => this._modelingAndDesign,
                ProductBrand.DraftingAndDocumentation => this._draftingAndDocumentation,
