@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using ValmeLin.Common.Filtering.Interfaces;
 using ValmeLin.Common.Filtering.Model;
-using ValmeLin.CommonControls.Filtering.Implementations.Persistance;
 using ValmeLin.CommonControls.Filtering.Implementations.RecursiveFilter.Model;
 using ValmeLin.ElementExtentions.StorageClasses;
 using ValmeLin.Geometry;

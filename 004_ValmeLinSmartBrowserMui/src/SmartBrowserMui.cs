@@ -1,7 +1,6 @@
 using Ac.Mui;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text;
 using System.Windows.Forms;
 
 namespace ValmeLin.SmartBrowser.Mui

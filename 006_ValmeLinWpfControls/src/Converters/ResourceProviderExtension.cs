@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Markup;
-using ValmeLin.Wpf.Controls.Converters;
 
 namespace ValmeLin.Wpf.Controls.Converters
 {

@@ -1,11 +1,6 @@
 using System;
-using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
-using Microsoft.Win32;
-using MessageBox = System.Windows.MessageBox;
-using ValmeLin.Wpf.Controls.Converters;
 
 namespace ValmeLin.Wpf.Controls.Converters
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Markup;
 using Ac.Mui;
-using ValmeLin.Wpf.Controls.Converters;
 
 namespace ValmeLin.Wpf.Controls.Converters
 {

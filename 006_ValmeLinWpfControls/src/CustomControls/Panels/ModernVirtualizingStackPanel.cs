@@ -1,9 +1,3 @@
-using System.Timers;
-using System.Windows;
-using System.Windows.Automation.Peers;
-using System.Windows.Controls;
-using System.Windows.Threading;
-
 namespace ValmeLin.Wpf.Controls.CustomControls.Panels
 {
    public enum ScrollDirection

@@ -1,9 +1,4 @@
 using System.Collections;
-using System.Collections.Generic;
-using System.Timers;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Threading;
 
 namespace ValmeLin.Wpf.Controls.CustomControls.TextBoxes
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ValmeLin.BimCore.Filtering.ParameterFilters;
 using ValmeLin.Common.Filtering.Implementations;
 using ValmeLin.Common.Filtering.Interfaces;
-using ValmeLin.Common.Filtering.Model;
 using ValmeLin.CommonControls.Filtering.Implementations.Persistance;
 
 namespace ValmeLin.CommonControls.Filtering.Implementations.RecursiveFilter.Model;
