@@ -35,13 +35,12 @@ public static class RecursiveFilteringRulesConverterToFilter<TElement, TParamete
             // RecursiveSets may be null, but Filters is enumerated without a check.
             if (model.RecursiveSets != null)
             {
-                foreach (RecursiveFilterSetModel rule in model.RecursiveSets)
+                foreach (RecursiveFilterSetModel childSetModel in model.RecursiveSets)
                 {
                     // A child set is added as a single member. If it fails, its own call returns
                     // an EmptyFilter, and that is what gets added here.
                     IFilter<TElement> childSet =
-                        RecursiveFilteringRulesConverterToFilter<TElement, TParameter>.ConstructRecursiveFilter(rule,
-                            availableFilters, filterComposition);
+                        ConstructRecursiveFilter(childSetModel, availableFilters, filterComposition);
                     filterComposition.Filters.Add(childSet);
                 }
             }
